@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Shapes;
+using System.Windows;
+
+namespace Garnet.BusinessEntity.Edit.Annotations
+{
+    /// <summary>
+    /// Serializable is not inherited from Annotation, so without it saving a Polygon fails.
+    /// </summary>
+    [Serializable]
+    class Polygon : Annotation
+    {
+        public Polygon()
+        {
+            this.Type = AnnotationType.Polygon;
+        }
+        public override Path Draw()
+        {
+            Path shape = base.Draw();
+            return shape;
+        }
+    }
+}
