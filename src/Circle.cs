@@ -4,7 +4,7 @@ using System.Windows.Shapes;
 namespace Garnet.BusinessEntity.Edit.Annotations
 {
     [Serializable]
-    internal class Circle : Annotation
+    public class Circle : Annotation
     {
         public Circle()
         {

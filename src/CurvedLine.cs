@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 namespace Garnet.BusinessEntity.Edit.Annotations
 {
    [Serializable]
-   class CurvedLine : Annotation
+   public class CurvedLine : Annotation
    {
       public CurvedLine()
       {

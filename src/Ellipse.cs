@@ -5,7 +5,7 @@ using System.Windows;
 namespace Garnet.BusinessEntity.Edit.Annotations
 {
     [Serializable]
-    class Ellipse : Annotation
+    public class Ellipse : Annotation
     {
         public Ellipse()
         {

@@ -8,7 +8,7 @@ namespace Garnet.BusinessEntity.Edit.Annotations
     /// Serializable is not inherited from Annotation, so without it saving a Polygon fails.
     /// </summary>
     [Serializable]
-    class Polygon : Annotation
+    public class Polygon : Annotation
     {
         public Polygon()
         {

@@ -1,0 +1,9 @@
+namespace Garnet.BusinessEntity.Common
+{
+    public enum ArrowSize
+    {
+        Small,
+        Medium,
+        Large
+    }
+}

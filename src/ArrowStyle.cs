@@ -1,0 +1,9 @@
+namespace Garnet.BusinessEntity.Common
+{
+    public enum ArrowStyle
+    {
+        None,
+        Open,
+        Closed
+    }
+}
