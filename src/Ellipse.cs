@@ -15,8 +15,7 @@ namespace Garnet.BusinessEntity.Edit.Annotations
         {
             // The path comes entirely from the shared base drawing; nothing ellipse-specific is
             // added.
-            Path shape = base.Draw();
-            return shape;
+            return base.Draw();
         }
     }
 }

@@ -16,8 +16,7 @@ namespace Garnet.BusinessEntity.Edit.Annotations
         }
         public override Path Draw()
         {
-            Path shape = base.Draw();
-            return shape;
+            return base.Draw();
         }
     }
 }
