@@ -21,12 +21,12 @@ namespace Garnet.BusinessEntity.Edit.Annotations
             // Every new instance is marked as an arrow through the base annotation's Type.
             Type = AnnotationType.Arrow;
         }
+        #endregion Constructors
 
         public override System.Windows.Shapes.Path Draw()
         {
             return base.Draw();
         }
-        #endregion Constructors
 
         private Garnet.BusinessEntity.Common.ArrowStyle m_arrowstyleStart;
         private Garnet.BusinessEntity.Common.ArrowStyle m_arrowstyleEnd;
